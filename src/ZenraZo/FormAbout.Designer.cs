@@ -29,12 +29,12 @@ namespace ZenraZo
             this.linkLabelToSite.Text = PRIBEVIO.Common.site;
         }
 
-        private void linkLabelCheckUpdates_LinkClicked(object b, LinkLabelLinkClickedEventArgs e)
+        private void linkLabelCheckUpdates_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             Process.Start("http://daldalor.com");
         }
 
-        private void linkLabelToSite_LinkClicked(object b, LinkLabelLinkClickedEventArgs e)
+        private void linkLabelToSite_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             Process.Start("http://daldalor.com");
         }
