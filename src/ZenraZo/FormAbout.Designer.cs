@@ -67,7 +67,7 @@ namespace ZenraZo
             this.linkLabelCheckUpdates.ForeColor = SystemColors.HotTrack;
             this.linkLabelCheckUpdates.LinkColor = SystemColors.HotTrack;
             this.linkLabelCheckUpdates.Location = new Point(0xe7, 0x21);
-            this.linkLabelCheckUpdates.Name = "linkLabelChechUpdates";
+            this.linkLabelCheckUpdates.Name = "linkLabelCheckUpdates";
             this.linkLabelCheckUpdates.Size = new Size(0x58, 15);
             this.linkLabelCheckUpdates.TabIndex = 90;
             this.linkLabelCheckUpdates.TabStop = true;
@@ -77,7 +77,7 @@ namespace ZenraZo
             this.labelTitle.Font = new Font("Microsoft Sans Serif", 9f);
             this.labelTitle.ForeColor = SystemColors.Desktop;
             this.labelTitle.Location = new Point(0xb5, 9);
-            this.labelTitle.Name = "label9";
+            this.labelTitle.Name = "labelTitle";
             this.labelTitle.Size = new Size(0xb1, 15);
             this.labelTitle.TabIndex = 0x59;
             this.labelTitle.Text = "PRIBEVIO Google Maps Downloader";
@@ -93,7 +93,7 @@ namespace ZenraZo
             this.labelCompany.Font = new Font("Microsoft Sans Serif", 9f);
             this.labelCompany.ForeColor = SystemColors.Desktop;
             this.labelCompany.Location = new Point(0xb5, 0x53);
-            this.labelCompany.Name = "label7";
+            this.labelCompany.Name = "labelCompany";
             this.labelCompany.Size = new Size(0x56, 15);
             this.labelCompany.TabIndex = 0x57;
             this.labelCompany.Text = "DaldaLor";
@@ -101,7 +101,7 @@ namespace ZenraZo
             this.labelCopyrightText.Font = new Font("Microsoft Sans Serif", 9f);
             this.labelCopyrightText.ForeColor = SystemColors.Desktop;
             this.labelCopyrightText.Location = new Point(0xb5, 0x3a);
-            this.labelCopyrightText.Name = "label1";
+            this.labelCopyrightText.Name = "labelCopyrightText";
             this.labelCopyrightText.Size = new Size(0x10d, 15);
             this.labelCopyrightText.TabIndex = 0x56;
             this.labelCopyrightText.Text = "© DaldaLor, 2012-2016. All rights reserved.";

@@ -30,7 +30,7 @@ namespace ZenraZo.Tests
         }
 
         [Theory]
-        [InlineData("linkLabelChechUpdates", "FormAbout.linkLabelCheckUpdates_LinkClicked")]
+        [InlineData("linkLabelCheckUpdates", "FormAbout.linkLabelCheckUpdates_LinkClicked")]
         [InlineData("linkLabelToSite", "FormAbout.linkLabelToSite_LinkClicked")]
         public void LinkClickReachesProcessStartFromItsHandler(string name, string handler)
         {
